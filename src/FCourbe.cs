@@ -42,6 +42,7 @@ namespace Marées
 		private Button btnFermer;
 		private CheckBox cbVerticales;
 		private ToolStripMenuItem intervalleToolStripMenuItem1;
+		private LineObj verticale;
 
 		public FCourbe(FPrincipale parent)
 		{
@@ -316,6 +317,26 @@ namespace Marées
 		private void FCourbe_Load(object sender, EventArgs e)
 		{
 			actualiserCourbe(FPrincipale.dateSelectionnee, FPrincipale.dateSelectionnee.AddDays(1));
+		}
+
+		/// <summary>
+		/// Text shown when hovering a point: its date, time and height when cbValeurs is checked.
+		/// With cbVerticales checked, a vertical line is drawn through the point.
+		/// </summary>
+		private string MyPointValueHandler(ZedGraphControl control, GraphPane pane, CurveItem curve, int iPt)
+		{
+			PointPair point = curve[iPt];
+			if (cbVerticales.Checked)
+			{
+				pane.GraphObjList.Remove(verticale);
+				verticale = new LineObj(Color.Red, point.X, pane.YAxis.Scale.Min, point.X, pane.YAxis.Scale.Max);
+				pane.GraphObjList.Add(verticale);
+				control.Invalidate();
+			}
+			if (!cbValeurs.Checked)
+				return "";
+			DateTime dt = dt0.AddDays(point.X);
+			return dt.ToShortDateString() + " " + dt.ToShortTimeString() + " - " + point.Y.ToString("00.00") + " m";
 		}
 
 		private void intervalleToolStripMenuItem1_Click(object sender, EventArgs e)

@@ -172,6 +172,7 @@ namespace Marées
         {
             Port p = (Port)lbPorts.SelectedItem;
             FPrincipale.livretPorts.Remove(p);
+            actualiseListePorts();
 
         }
 

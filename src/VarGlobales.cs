@@ -32,9 +32,13 @@ namespace Marées
         public Fuseau regimeHoraire = Fuseau.HEURE_HIVER;
         private System.Globalization.CultureInfo culture;
 
-		// Constructeur
+		// Constructeur : valeurs d'un premier démarrage, sans fichier des paramètres
 		public VarGlobales()
 		{
+			couleurCourbe = System.Drawing.Color.Blue;
+			couleurFond = System.Drawing.Color.Blue;
+			couleurHautCourbe = System.Drawing.Color.White;
+			strRepertoireAnnuaire = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 		}
 
 		/// <summary>
