@@ -75,21 +75,21 @@ namespace Marées
 			switch (parent.varGlobales.regimeHoraire)
 			{
 				case VarGlobales.Fuseau.LOCAL :
-					if(Thread.CurrentThread.CurrentUICulture==parent.frenchCulture)
+					if(Thread.CurrentThread.CurrentUICulture.Name==parent.frenchCulture.Name)
 						lblFuseauHoraire = "(Heure locale - UT+" + FPrincipale.mareesSelectionnees.fuseau.ToString()	+	")";
 					else
                         lblFuseauHoraire = "(Local time - UT+" + FPrincipale.mareesSelectionnees.fuseau.ToString() + ")";
 					break;
 
 				case VarGlobales.Fuseau.HEURE_HIVER :
-					if(Thread.CurrentThread.CurrentUICulture==parent.frenchCulture)
+					if(Thread.CurrentThread.CurrentUICulture.Name==parent.frenchCulture.Name)
 						lblFuseauHoraire = "(Heure d'hiver - UT+1)";
 					else
 						lblFuseauHoraire = "(Winter time - UT+1)";
 					break;
 
 				case VarGlobales.Fuseau.HEURE_ETE : 
-					if(Thread.CurrentThread.CurrentUICulture==parent.frenchCulture)
+					if(Thread.CurrentThread.CurrentUICulture.Name==parent.frenchCulture.Name)
 						lblFuseauHoraire = "(Heure d'été - UT+2)";
 					else
 						lblFuseauHoraire = "(Summer time - UT+2)";

@@ -428,7 +428,8 @@ namespace Marées
 
 
 		/// <summary>
-		/// Wired to the Closing event; setting Cancel keeps the form open.
+		/// Wired to the Closing event; setting Cancel keeps the form open. Application.Exit raises
+		/// it too, so it does not call Application.Exit again: under Mono that asks without end.
 		/// </summary>
 		private void FPrincipale_FormClosing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
@@ -463,7 +464,6 @@ namespace Marées
 				if (portSelectionne != null)
 					varGlobales.nomPortSelectionne = portSelectionne.nom;
 				VarGlobales.serialiser(varGlobales);
-				Application.Exit();
 			}
 		}
 

@@ -1,7 +1,7 @@
 // Stand-in for Microsoft.Office.Interop.Excel, which no registry serves and which needs Excel
 // itself. It holds only the members that the program calls. A workbook keeps the cells written
 // to it; while the application is visible, each write shows the sheet as tab-separated rows in
-// the text file "<sheet name>.txt" (Feuil1.txt) of the current directory.
+// the text file "<sheet name>.txt" (Feuil1.txt) of the temporary folder (/tmp).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -72,7 +72,7 @@ namespace Microsoft.Office.Interop.Excel
 
 		public object this[object Index]
 		{
-			get { return Index is string ? feuilles.First(f => f.Name == (string)Index) : feuilles[(int)Index - 1]; }
+			get { return feuilles.First(f => f.Name == (string)Index); }
 		}
 	}
 
@@ -101,7 +101,7 @@ namespace Microsoft.Office.Interop.Excel
 				lignes[ligne] = new SortedDictionary<string, object>();
 			lignes[ligne][colonne] = valeur;
 			if (application.Visible)
-				File.WriteAllLines(Name + ".txt", lignes.Values.Select(l =>
+				File.WriteAllLines(Path.Combine(Path.GetTempPath(), Name + ".txt"), lignes.Values.Select(l =>
 					string.Join("\t", Enumerable.Range('A', l.Keys.Max()[0] - 'A' + 1)
 						.Select(c => l.ContainsKey(((char)c).ToString()) ? l[((char)c).ToString()] : ""))));
 		}
