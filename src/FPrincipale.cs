@@ -649,6 +649,7 @@ namespace Marées
             // 
             resources.ApplyResources(this.tbPortSelectionne, "tbPortSelectionne");
             this.tbPortSelectionne.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.tbPortSelectionne.ContextMenu = null;
             this.tbPortSelectionne.ContextMenuStrip = this.cmsPorts;
             this.tbPortSelectionne.Name = "tbPortSelectionne";
             this.toolTipPort.SetToolTip(this.tbPortSelectionne, resources.GetString("tbPortSelectionne.ToolTip"));
