@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -18,7 +19,7 @@ namespace Marées.Tests
 	{
 		readonly FPrincipale principale = new FPrincipale();
 
-		string Texte(Control forme, string nom)
+		static string Texte(Control forme, string nom)
 		{
 			return Controle<Control>(forme, nom).Text;
 		}
@@ -29,7 +30,7 @@ namespace Marées.Tests
 			Assert.Equal("BREST", FPrincipale.portSelectionne.nom);
 			Assert.True(FPort.portDemoOK("brest"));
 			Assert.False(FPort.portDemoOK("SAINT-MALO"));
-			int marees = mareesSelectionnees().calculHorairesMarees(DateTime.Today, DateTime.Today).Count;
+			int marees = FPrincipale.mareesSelectionnees.calculHorairesMarees(DateTime.Today, DateTime.Today).Count;
 			Assert.InRange(marees, 3, 4);
 			Assert.Equal(marees, Texte(principale, "tbHoraires").Split('\n').Count(l => l.Contains(" m ")));
 			Assert.StartsWith("Coeffs : ", Texte(principale, "lblCoefficients"));
@@ -39,11 +40,6 @@ namespace Marées.Tests
 			// A first start has the main curve's colours and a table folder that exists.
 			Assert.Equal(Color.Blue, principale.varGlobales.couleurCourbe);
 			Assert.True(Directory.Exists(principale.varGlobales.strRepertoireAnnuaire));
-		}
-
-		static Marees mareesSelectionnees()
-		{
-			return FPrincipale.mareesSelectionnees;
 		}
 
 		[Fact]
@@ -110,12 +106,12 @@ namespace Marées.Tests
 			Assert.Equal("FRANCE", camaret.nompays);
 			Assert.Equal(48.2833, camaret.fLatitude, 3);
 			DateTime jour = new DateTime(2026, 12, 14);
-			DateTime pmBrest = new Marees(PortNomme("BREST"), 1).calculHorairesMarees(jour, jour).Keys.Cast<DateTime>()
-				.First(t => ((Maree)new Marees(PortNomme("BREST"), 1).calculHorairesMarees(jour, jour)[t]).PM);
+			SortedList brest = new Marees(PortNomme("BREST"), 1).calculHorairesMarees(jour, jour);
+			DateTime pmBrest = brest.Keys.Cast<DateTime>().First(t => ((Maree)brest[t]).PM);
 			Assert.Contains(pmBrest.AddMinutes(-10), new Marees(camaret, 1).calculHorairesMarees(jour, jour).Keys.Cast<DateTime>());
 
 			// Modifying acts on the selected port.
-			new FPort(principale).Controls.Find("lbPorts", true).Cast<ListBox>().First().SelectedItem = PortNomme("LE CONQUET");
+			Controle<ListBox>(new FPort(principale), "lbPorts").SelectedItem = PortNomme("LE CONQUET");
 			FPortSecondaire modification = new FPortSecondaire();
 			modification.Show(false);
 			Assert.Equal("LE CONQUET", Texte(modification, "tbNom"));
@@ -143,7 +139,7 @@ namespace Marées.Tests
 			courbe.actualiserCourbe(DateTime.Today, DateTime.Today.AddDays(1));
 			LineItem ligne = (LineItem)graphe.GraphPane.CurveList[0];
 			Assert.Equal(principale.varGlobales.couleurCourbe, ligne.Color);
-			double plusHaute = mareesSelectionnees().calculHorairesMarees(DateTime.Today, DateTime.Today).Values.Cast<Maree>().Max(m => m.hauteur);
+			double plusHaute = FPrincipale.mareesSelectionnees.calculHorairesMarees(DateTime.Today, DateTime.Today).Values.Cast<Maree>().Max(m => m.hauteur);
 			Assert.Equal(plusHaute, Enumerable.Range(0, ligne.Points.Count).Max(i => ligne.Points[i].Y), 1);
 
 			Controle<CheckBox>(courbe, "cbValeurs").Checked = true;
@@ -160,7 +156,7 @@ namespace Marées.Tests
 			TextObj[] heures = graphe.GraphPane.GraphObjList.OfType<TextObj>().Where(t => t.Location.X > 0).ToArray();
 			Assert.InRange(heures.Length, 3, 4);
 			foreach (TextObj t in heures)
-				Assert.Equal(4, mareesSelectionnees().calculeHauteur(DateTime.Today.Add(TimeSpan.Parse(t.Text))).hauteur, 1);
+				Assert.Equal(4, FPrincipale.mareesSelectionnees.calculeHauteur(DateTime.Today.Add(TimeSpan.Parse(t.Text))).hauteur, 1);
 		}
 
 		[Fact]
@@ -199,7 +195,7 @@ namespace Marées.Tests
 			string[] lignes = File.ReadAllLines(feuille);
 			Assert.Equal(4, lignes.Length);
 			Assert.StartsWith("21/03/2015\t", lignes[2]);
-			int[] coefficients = mareesSelectionnees().calculCoefficientsMarees(new DateTime(2015, 3, 21));
+			int[] coefficients = FPrincipale.mareesSelectionnees.calculCoefficientsMarees(new DateTime(2015, 3, 21));
 			Assert.EndsWith(coefficients[0] + "\t" + coefficients[1], lignes[2]);
 		}
 
@@ -219,7 +215,7 @@ namespace Marées.Tests
 		[Fact]
 		public void OptionsRegimeEtLangueEnregistres()
 		{
-			DateTime premiere = mareesSelectionnees().calculHorairesMarees(DateTime.Today, DateTime.Today).Keys.Cast<DateTime>().First();
+			DateTime premiere = FPrincipale.mareesSelectionnees.calculHorairesMarees(DateTime.Today, DateTime.Today).Keys.Cast<DateTime>().First();
 			FOptions options = new FOptions(principale);
 			options.Show();
 			Controle<RadioButton>(options, "rbFuseauEte").Checked = true;
