@@ -139,6 +139,14 @@ namespace Marées
 				if(coefficients[1]==0)
 					coefficients[1]=coefficients[0];
 
+				// A new day resets the two flags before its first tide is written.
+				if (date>dateCourante)
+				{
+					dateCourante=date;
+					premierePasse=true;
+					deuxiemePasse=true;
+				}
+
 				// All tests are strict and the coefficient tests look only at the morning value.
 				// With a maximum of 120, a coefficient of 120 is rejected. The hour bounds are
 				// "HH:mm" text joined to the tide's own date and parsed in the current culture.
@@ -161,11 +169,11 @@ namespace Marées
 							str+=basseMer+"\t";
 						str+=dateKey.ToShortTimeString ()+"\t" +maree.hauteur.ToString("N")+ " m \t";
 
-						// The coefficient is added only on selected tides. The two flags are reset
-						// in the day-change step below, which runs after the current tide has been
-						// written.
+						// The coefficient is added only on selected tides. The day's first kept
+						// tide carries the day's heading and the morning coefficient.
 						if(premierePasse)
 						{
+							str="\r\n\r\n\t"+date.Date.ToLongDateString () + "\r\n\r\n"+str;
 							str+=coefficients[0]+"\r\n";
 							premierePasse=false;
 						}
@@ -180,16 +188,6 @@ namespace Marées
 						
 					}
 				
-
-				if (date>dateCourante)
-				{
-					if(str!="")
-						str="\r\n\r\n\t"+date.Date.ToLongDateString () + "\r\n\r\n"+str;
-
-					dateCourante=date;
-					premierePasse=true;
-					deuxiemePasse=true;
-				}
 
 				// str is empty when the filters rejected the tide.
 				strAnnuaire+=str;

@@ -225,6 +225,9 @@ namespace Marées
 				zg1.IsShowPointValues = true;
 			else
 				zg1.IsShowPointValues = false;
+			// Unchecking Verticales takes the last vertical line off the chart.
+			if (!cbVerticales.Checked && zg1.GraphPane.GraphObjList.Remove(verticale))
+				zg1.Invalidate();
 			parent.varGlobales.afficheValeurs = cbValeurs.Checked;
 			parent.varGlobales.afficheVerticales = cbVerticales.Checked;
 			VarGlobales.serialiser(parent.varGlobales);
@@ -248,15 +251,17 @@ namespace Marées
 
 		/// <summary>
 		/// Samples the span like CreateGraph. Row 0 holds the minimum and maximum heights seen; min
-		/// starts at 100 and max at 0. Rows 1 onward hold the times (XDate) and heights within 0.01
-		/// of hauteur. Matches closer than 1/24 day (one hour) to the previous kept one are
-		/// dropped, so each crossing is kept once. With 15 rows, at most 14 matches fit.
+		/// starts at 100 and max at 0. Rows 1 onward hold the times (XDate) and heights of the
+		/// samples where the curve has crossed hauteur since the previous sample. Matches closer
+		/// than 1/24 day (one hour) to the previous kept one are dropped. With 15 rows, at most 14
+		/// matches fit.
 		/// </summary>
 		private double[,] calculeIntersections(DateTime dateDebut, DateTime dateFin, double hauteur)
 		{
 			double[,] res = new double[15, 2];
 			double min = 100, max = 0;
 			double x, y;//donnees
+			double yPrecedent = double.NaN;
 			DateTime dtCourante = dateDebut;
 			double pasEnMilisecondes = (dateFin.Ticks - dateDebut.Ticks) / 1000.0;
 			double t = 0;
@@ -268,12 +273,13 @@ namespace Marées
 				y = hc.hauteur;
 				min = Math.Min(min, y);
 				max = Math.Max(max, y);
-				if (Math.Abs(y - hauteur) < 0.01)
+				if ((y - hauteur) * (yPrecedent - hauteur) <= 0)
 					if( i==1 || Math.Abs(x-res[i-1,0])>1/24.0)
 					{
 						res[i, 0] = x;
 						res[i++, 1] = y;
 					}
+				yPrecedent = y;
 				dtCourante = dtCourante.AddTicks((long)pasEnMilisecondes);
 				t += pasEnMilisecondes;
 			}
@@ -330,6 +336,8 @@ namespace Marées
 			{
 				pane.GraphObjList.Remove(verticale);
 				verticale = new LineObj(Color.Red, point.X, pane.YAxis.Scale.Min, point.X, pane.YAxis.Scale.Max);
+				// Behind the curves, or ZedGraph takes the line, not the curve, as the hovered object.
+				verticale.ZOrder = ZOrder.E_BehindCurves;
 				pane.GraphObjList.Add(verticale);
 				control.Invalidate();
 			}

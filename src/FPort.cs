@@ -48,7 +48,9 @@ namespace Marées
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            selectionPort();
+            // sans sélection, le premier port de la liste ; dans les deux cas par le TEST DEMO
+            if (lbPorts.SelectedItem == null) lbPorts.SelectedIndex = 0;
+            else lbPorts_SelectedIndexChanged(sender, e);
             this.Dispose();
         }
 

@@ -193,9 +193,9 @@ namespace Marées
 			dateSelectionnee = dtpDateSelectionnee.Value.Date;
 			this.actualiserHoraires();
 			this.actualiserCourbe();
-			// A curve window exists only once tsbCourbe_Click has run; it is given a one-day
-			// range.
-			if (fCourbe != null)
+			// A curve window opened by tsbCourbe_Click and not closed since (closing disposes it)
+			// is given a one-day range.
+			if (fCourbe != null && !fCourbe.IsDisposed)
 				fCourbe.actualiserCourbe(dateSelectionnee, dateSelectionnee.AddDays(1));
 		}
 

@@ -190,7 +190,7 @@ namespace CalculsEnvironnement
 			hSA = hSA * System.Math.PI/180.0;
 			E0 = hSA;
 			E = E0;
-			while (E - esp * System.Math.Sin(E) - hSA > 0.0000001) E -= (E-esp * System.Math.Sin(E) - hSA) / (1-esp * System.Math.Cos(E));
+			while (System.Math.Abs(E - esp * System.Math.Sin(E) - hSA) > 0.0000001) E -= (E-esp * System.Math.Sin(E) - hSA) / (1-esp * System.Math.Cos(E));
 			// The half-angle relation turns eccentric anomaly into true anomaly.
 			T = System.Math.Sqrt((1+esp)/(1-esp)) * System.Math.Tan(E/2.0);
 			v = System.Math.Atan(T);
@@ -340,7 +340,10 @@ namespace CalculsEnvironnement
 			HO /= 3600.0;
 			ARa_soleil += HO;
 			ARa_sol -= HO;
-			// RA/24 is added to the Julian day as a day fraction for GSTToUT.
+			// RA/24 is added to the Julian day as a day fraction for GSTToUT. Brought back below
+			// 24 h first, so that GSTToUT keeps this day's sidereal time.
+			if (ARa_sol >= 24.0) ARa_sol -= 24.0;
+			if (ARa_soleil >= 24.0) ARa_soleil -= 24.0;
 			a = ARa_sol / 24.0;
 			GST0 = GSTToUT(gdh+a);
 			a = ARa_soleil / 24.0;

@@ -17,7 +17,14 @@ namespace Marées.Tests
 	/// </summary>
 	public class TestsFenetres : AvecDonnees
 	{
-		readonly FPrincipale principale = new FPrincipale();
+		readonly FPrincipale principale;
+
+		// Built here, after AvecDonnees: a field initialiser would open the warning before the data
+		// and its answer are in place.
+		public TestsFenetres()
+		{
+			principale = new FPrincipale();
+		}
 
 		static string Texte(Control forme, string nom)
 		{
@@ -53,6 +60,12 @@ namespace Marées.Tests
 			Assert.All(coefficients, c => Assert.InRange(int.Parse(c), 110, 120));
 			Assert.Contains("PM\t 06:", Texte(principale, "tbHoraires"));
 			Assert.Equal(new XDate(jour).XLDate, Controle<ZedGraphControl>(principale.fCourbe, "zg1").GraphPane.XAxis.Scale.Min);
+
+			// Once the curve window is closed, the date still changes.
+			principale.fCourbe.Show();
+			Controle<Button>(principale.fCourbe, "btnFermer").PerformClick();
+			Controle<DateTimePicker>(principale, "dtpDateSelectionnee").Value = jour.AddDays(1);
+			Assert.Equal(jour.AddDays(1), FPrincipale.dateSelectionnee);
 		}
 
 		[Fact]
@@ -64,11 +77,15 @@ namespace Marées.Tests
 			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
 			Assert.Equal("LE CONQUET", Texte(principale, "tbPortSelectionne"));
 			Assert.True(Controle<Button>(choix, "btnModifierPortSecondaire").Enabled);
-			// A port outside the demo list is refused.
-			ports.SelectedItem = PortNomme("SAINT-MALO");
-			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
 			Controle<CheckBox>(choix, "cbLimiteListe").Checked = true;
 			Assert.Equal(new[] { "BREST", "LE CONQUET" }, ports.Items.Cast<Port>().Select(p => p.nom));
+			// A port outside the demo list is refused, from the list and from OK.
+			Controle<CheckBox>(choix, "cbLimiteListe").Checked = false;
+			choix.Show();
+			ports.SelectedItem = PortNomme("SAINT-MALO");
+			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
+			Controle<Button>(choix, "btnOK").PerformClick();
+			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
 		}
 
 		[Fact]
@@ -145,9 +162,27 @@ namespace Marées.Tests
 			Controle<CheckBox>(courbe, "cbValeurs").Checked = true;
 			Controle<CheckBox>(courbe, "cbVerticales").Checked = true;
 			MethodInfo survol = typeof(FCourbe).GetMethod("MyPointValueHandler", BindingFlags.NonPublic | BindingFlags.Instance);
-			string texte = (string)survol.Invoke(courbe, new object[] { graphe, graphe.GraphPane, ligne, 0 });
-			Assert.Equal(DateTime.Today.ToShortDateString() + " 00:00 - " + ligne.Points[0].Y.ToString("00.00") + " m", texte);
-			Assert.Single(graphe.GraphPane.GraphObjList.OfType<LineObj>(), l => l.Location.X == ligne.Points[0].X);
+			string texte = (string)survol.Invoke(courbe, new object[] { graphe, graphe.GraphPane, ligne, 500 });
+			Assert.Equal(DateTime.Today.ToShortDateString() + " 12:00 - " + ligne.Points[500].Y.ToString("00.00") + " m", texte);
+			Assert.Single(graphe.GraphPane.GraphObjList.OfType<LineObj>(), l => l.Location.X == ligne.Points[500].X);
+			// Under the line ZedGraph still finds the curve for the next hover; unchecking Verticales
+			// takes the line off.
+			object survole;
+			int indice;
+			using (Graphics g = graphe.CreateGraphics())
+				graphe.GraphPane.FindNearestObject(graphe.GraphPane.GeneralTransform(ligne.Points[500].X, ligne.Points[500].Y, CoordType.AxisXYScale), g, out survole, out indice);
+			Assert.Same(ligne, survole);
+			Controle<CheckBox>(courbe, "cbVerticales").Checked = false;
+			Assert.Empty(graphe.GraphPane.GraphObjList.OfType<LineObj>());
+
+			// Every crossing of a height is found: 4,3 m at BREST near 04:57, 10:49, 17:32 and 23:02.
+			DateTime jour = new DateTime(2026, 12, 13);
+			MethodInfo intersections = typeof(FCourbe).GetMethod("calculeIntersections", BindingFlags.NonPublic | BindingFlags.Instance);
+			double[,] croisements = (double[,])intersections.Invoke(courbe, new object[] { jour, jour.AddDays(1), 4.3 });
+			string[] attendues = { "04:57", "10:49", "17:32", "23:02" };
+			for (int i = 0; i < 4; i++)
+				Assert.InRange((DateTime.FromOADate(croisements[i + 1, 0]) - jour.Add(TimeSpan.Parse(attendues[i]))).TotalMinutes, -2, 2);
+			Assert.Equal(0, croisements[5, 0]);
 
 			FIntervalle intervalle = new FIntervalle(courbe);
 			intervalle.Show();
@@ -175,12 +210,18 @@ namespace Marées.Tests
 			filtre.Show();
 			Controle<CheckBox>(filtre, "cbCoefficientsMin").Checked = true;
 			Controle<NumericUpDown>(filtre, "nudCoefficientsMin").Value = 112;
-			Controle<RadioButton>(filtre, "rbAucuneBM").Checked = true;
+			Controle<RadioButton>(filtre, "rbAucunePM").Checked = true;
 			Controle<Button>(filtre, "btnAppliquer").PerformClick();
 			table = Texte(annuaire, "rtbAnnuaire");
 			Assert.DoesNotContain("vendredi 20 mars 2015", table);
+			Assert.DoesNotContain("PM\t", table);
+			// A kept day keeps its heading, though its first tide is dropped; its first kept tide
+			// has the morning coefficient, its first one in the afternoon the evening coefficient.
 			Assert.Contains("samedi 21 mars 2015", table);
-			Assert.DoesNotContain("BM\t", table);
+			string[] dimanche = table.Substring(table.IndexOf("dimanche 22 mars 2015")).Split('\n');
+			int[] coefficients = FPrincipale.mareesSelectionnees.calculCoefficientsMarees(new DateTime(2015, 3, 22));
+			Assert.EndsWith("\t" + coefficients[0] + "\r", dimanche[2]);
+			Assert.EndsWith("\t" + coefficients[1] + "\r", dimanche[3]);
 
 			principale.varGlobales.strRepertoireAnnuaire = VarGlobales.cheminData;
 			Controle<Button>(annuaire, "btnTexte").PerformClick();
@@ -194,9 +235,8 @@ namespace Marées.Tests
 			Thread.Sleep(500);
 			string[] lignes = File.ReadAllLines(feuille);
 			Assert.Equal(4, lignes.Length);
-			Assert.StartsWith("21/03/2015\t", lignes[2]);
-			int[] coefficients = FPrincipale.mareesSelectionnees.calculCoefficientsMarees(new DateTime(2015, 3, 21));
-			Assert.EndsWith(coefficients[0] + "\t" + coefficients[1], lignes[2]);
+			Assert.StartsWith("22/03/2015\t", lignes[3]);
+			Assert.EndsWith(coefficients[0] + "\t" + coefficients[1], lignes[3]);
 		}
 
 		[Fact]
@@ -204,9 +244,9 @@ namespace Marées.Tests
 		{
 			FEphemerides ephemerides = new FEphemerides(principale);
 			Controle<DateTimePicker>(ephemerides, "dtpDateEphemeride").Value = new DateTime(2026, 6, 21);
-			// At Brest on the solstice the sun rises near 05:05 and sets near 21:15 (UT+1).
-			Assert.StartsWith("05:", Texte(ephemerides, "lblHeureLever"));
-			Assert.StartsWith("21:", Texte(ephemerides, "lblHeureCoucher"));
+			// NOAA's solar formulas give 05:16:35 and 21:23:00 (UT+1) at Brest on the solstice.
+			Assert.InRange((TimeSpan.Parse(Texte(ephemerides, "lblHeureLever")) - new TimeSpan(5, 16, 35)).TotalSeconds, -60, 60);
+			Assert.InRange((TimeSpan.Parse(Texte(ephemerides, "lblHeureCoucher")) - new TimeSpan(21, 23, 0)).TotalSeconds, -60, 60);
 			Assert.InRange(int.Parse(Texte(ephemerides, "lblAzimutLever")), 45, 60);
 			Controle<DateTimePicker>(ephemerides, "dtpDateEphemeride").Value = new DateTime(2026, 12, 9);
 			Assert.Equal("Nouvelle Lune", Texte(ephemerides, "lblLuneCroissante"));
