@@ -54,8 +54,10 @@ namespace Marées
 			// CheckedChanged, and those handlers read and serialise parent.varGlobales.
 			this.parent = parent;
 			cbCurseurPosition.Checked=parent.varGlobales.curseurPosition;
+			// The shared handler stores both boxes: afficheVerticales is read before cbValeurs changes.
+			bool afficheVerticales = parent.varGlobales.afficheVerticales;
 			cbValeurs.Checked = parent.varGlobales.afficheValeurs;
-			cbVerticales.Checked = parent.varGlobales.afficheVerticales;
+			cbVerticales.Checked = afficheVerticales;
 		}
 
 		public void actualiserCourbe(DateTime dateDeb, DateTime dateFin)

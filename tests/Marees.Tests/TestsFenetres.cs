@@ -161,6 +161,7 @@ namespace Marées.Tests
 
 			Controle<CheckBox>(courbe, "cbValeurs").Checked = true;
 			Controle<CheckBox>(courbe, "cbVerticales").Checked = true;
+			Assert.True(Controle<CheckBox>(new FCourbe(principale), "cbVerticales").Checked);
 			MethodInfo survol = typeof(FCourbe).GetMethod("MyPointValueHandler", BindingFlags.NonPublic | BindingFlags.Instance);
 			string texte = (string)survol.Invoke(courbe, new object[] { graphe, graphe.GraphPane, ligne, 500 });
 			Assert.Equal(DateTime.Today.ToShortDateString() + " 12:00 - " + ligne.Points[500].Y.ToString("00.00") + " m", texte);
