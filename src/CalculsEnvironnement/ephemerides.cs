@@ -313,7 +313,6 @@ namespace CalculsEnvironnement
 			double correction;
 			correction = longitude / 15.0 * 1.002738;
 			GST1 = GST0 + correction;
-			if (GST1 < 0) GST1 += 24.0;
 			// An event earlier than the local sidereal time at 0h falls later in the day, so both
 			// values move by 24 h together.
 			if (H0 < GST1) {

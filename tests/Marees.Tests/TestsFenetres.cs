@@ -249,6 +249,10 @@ namespace Marées.Tests
 			Assert.InRange((TimeSpan.Parse(Texte(ephemerides, "lblHeureLever")) - new TimeSpan(5, 16, 35)).TotalSeconds, -60, 60);
 			Assert.InRange((TimeSpan.Parse(Texte(ephemerides, "lblHeureCoucher")) - new TimeSpan(21, 23, 0)).TotalSeconds, -60, 60);
 			Assert.InRange(int.Parse(Texte(ephemerides, "lblAzimutLever")), 45, 60);
+			// East of Greenwich at the equinox, 51 03,0 N - 2 22,0 E: 06:35:00 and 18:51:16 (UT+1).
+			CalculsEnvironnement.ephemerides.Horaires est = new CalculsEnvironnement.ephemerides().Lever_coucher_Soleil(new DateTime(2026, 9, 21), 51.05, 2.3667, 1);
+			Assert.InRange((est.heureLever.TimeOfDay - new TimeSpan(6, 35, 0)).TotalSeconds, -60, 60);
+			Assert.InRange((est.heureCoucher.TimeOfDay - new TimeSpan(18, 51, 16)).TotalSeconds, -60, 60);
 			Controle<DateTimePicker>(ephemerides, "dtpDateEphemeride").Value = new DateTime(2026, 12, 9);
 			Assert.Equal("Nouvelle Lune", Texte(ephemerides, "lblLuneCroissante"));
 		}
