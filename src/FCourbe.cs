@@ -292,7 +292,7 @@ namespace Marées
 
 		/// <summary>
 		/// Adds a gold line at hauteur across today, plus diamonds and time labels at the crossings
-		/// from rows 1 to 9. GraphObjList is not cleared here, so labels remain until the next
+		/// filled in rows 1 to 9. GraphObjList is not cleared here, so labels remain until the next
 		/// CreateGraph.
 		/// </summary>
 		public void AfficherHorizontales(double hauteur)
@@ -305,7 +305,7 @@ namespace Marées
 			GraphPane myPane = new GraphPane();
 			myPane = zg1.GraphPane;
 			DateTime dt;
-			for (int i = 1; i<10; i++)
+			for (int i = 1; i<10 && coords[i, 0] != 0; i++)
 			{
 				pList.Add(new PointPair(coords[i, 0], hauteur));
 				// Converts the OLE date back to a DateTime to label the crossing time.

@@ -247,7 +247,8 @@ namespace Marées
       // refresh the main window. Refreshing before the rebuild would show the old regime.
       mettreAJourValeurs();
       VarGlobales.serialiser(parent.varGlobales);
-      FPrincipale.mareesSelectionnees = new CalculsEnvironnement.Marees(FPrincipale.portSelectionne, (int)parent.varGlobales.regimeHoraire);
+      if (FPrincipale.portSelectionne != null)
+        FPrincipale.mareesSelectionnees = new CalculsEnvironnement.Marees(FPrincipale.portSelectionne, (int)parent.varGlobales.regimeHoraire);
       parent.actualiserHoraires();
       parent.actualiserCourbe();
       // Hidden, not disposed, unlike the Cancel path.

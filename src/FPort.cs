@@ -30,7 +30,7 @@ namespace Marées
             // on n'affiche que les ports classés à partir de la chaine saisie
             lbPorts.Items.Clear();
             foreach (Port macro in FPrincipale.livretPorts)
-                if (macro.nom.CompareTo(tbSaisiePort.Text) >= 0)
+                if (macro.nom != null && macro.nom.CompareTo(tbSaisiePort.Text) >= 0)
                     lbPorts.Items.Add(macro);
         }
 
@@ -48,8 +48,8 @@ namespace Marées
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // sans sélection, le premier port de la liste ; dans les deux cas par le TEST DEMO
-            if (lbPorts.SelectedItem == null) lbPorts.SelectedIndex = 0;
+            // sans sélection, le premier port de la liste s'il y en a un ; dans les deux cas par le TEST DEMO
+            if (lbPorts.SelectedItem == null && lbPorts.Items.Count > 0) lbPorts.SelectedIndex = 0;
             else lbPorts_SelectedIndexChanged(sender, e);
             this.Dispose();
         }
@@ -143,6 +143,7 @@ namespace Marées
         private void lbPorts_SelectedIndexChanged(object sender, EventArgs e)
         {
             Port p = (Port)lbPorts.SelectedItem;
+            if (p == null) return;
 
             int[] coord = calculeCoordonnees(p);
             pnPosition.Location = new System.Drawing.Point(coord[0], coord[1]);
@@ -156,6 +157,7 @@ namespace Marées
             }
 
             btnModifierPortSecondaire.Enabled = p.portPrincipal == false;
+            btnSupprimerPortSecondaire.Enabled = p.portPrincipal == false;
         }
 
         private void btnPortSecondaire_Click(object sender, EventArgs e)

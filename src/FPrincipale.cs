@@ -123,6 +123,7 @@ namespace Marées
 
 		public void actualiserHoraires()
 		{
+			if (portSelectionne == null) return;
 			this.tbPortSelectionne.Text = FPrincipale.portSelectionne.nom;
 
 			SortedList lesMarees = new SortedList();
@@ -309,6 +310,7 @@ namespace Marées
 
 		private void modifierLePortToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
+			if (portSelectionne == null) return;
 			FPortSecondaire FF8 = new Marées.FPortSecondaire();
 			FF8.Show(false);
 		}
@@ -359,6 +361,7 @@ namespace Marées
 
 		private void tsbAnnuaire_Click(object sender, System.EventArgs e)
 		{
+			if (portSelectionne == null) return;
 			FAnnuaire FF = new FAnnuaire(this);
 
 			FF.Show();
@@ -379,6 +382,7 @@ namespace Marées
 
 		private void btnEphemerides_Click(object sender, System.EventArgs e)
 		{
+			if (portSelectionne == null) return;
 			FEphemerides F = new FEphemerides(this);
 
 			F.Show();
@@ -422,6 +426,7 @@ namespace Marées
 				if (portSelectionne != null)
 					varGlobales.nomPortSelectionne = portSelectionne.nom;
 				VarGlobales.serialiser(varGlobales);
+				this.Closing -= new System.ComponentModel.CancelEventHandler(this.FPrincipale_FormClosing);
 				Application.Exit();
 			}
 		}
@@ -430,6 +435,7 @@ namespace Marées
 		/// <summary>
 		/// Wired to the Closing event; setting Cancel keeps the form open. Application.Exit raises
 		/// it too, so it does not call Application.Exit again: under Mono that asks without end.
+		/// The quit button, which has asked and saved already, unhooks it before Application.Exit.
 		/// </summary>
 		private void FPrincipale_FormClosing(object sender, System.ComponentModel.CancelEventArgs e)
 		{

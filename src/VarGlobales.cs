@@ -94,12 +94,13 @@ namespace Marées
 			// With no file, the caller's instance is left as it is.
 			if (System.IO.File.Exists(strFichierParametres))
 			{
-				FileStream fs = new FileStream(strFichierParametres, FileMode.Open);
-				BinaryFormatter formatter = new BinaryFormatter();
-				// The binder is applied only when reading.
-				formatter.Binder = new LieurTypes();
-				instance = (VarGlobales)(formatter.Deserialize(fs));
-				fs.Close();
+				using (FileStream fs = new FileStream(strFichierParametres, FileMode.Open))
+				{
+					BinaryFormatter formatter = new BinaryFormatter();
+					// The binder is applied only when reading.
+					formatter.Binder = new LieurTypes();
+					instance = (VarGlobales)(formatter.Deserialize(fs));
+				}
 				if (instance.culture != null)
 					System.Threading.Thread.CurrentThread.CurrentUICulture = instance.culture;
 			}

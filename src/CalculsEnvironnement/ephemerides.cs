@@ -235,7 +235,7 @@ namespace CalculsEnvironnement
 			double azimut2;
 			// 999 marks the case where no rising azimuth exists.
 			if (System.Math.Abs(sin_ho) < 1) azimut2 = System.Math.Acos(sin_ho); else azimut2=999;
-			azimut2 *= 180.0/System.Math.PI;
+			if (azimut2 != 999) azimut2 *= 180.0/System.Math.PI;
 			
 			double azimut3; 
 			// The setting azimuth mirrors the rising one about north.
@@ -305,6 +305,14 @@ namespace CalculsEnvironnement
 			
 			gdh --;
 
+			// Without a rise or set on either day the times stay at jour and both azimuths are 999.
+			if (azer == 999 || az2 == 999)
+			{
+				leocsol.heureLever = leocsol.heureCoucher = leocsol.heureAube = leocsol.heureCrepu = jour;
+				leocsol.azimutLever = leocsol.azimutCoucher = 999;
+				return (leocsol);
+			}
+
 			// corrections...
 			if (H0 > H1) H1 += 24; 
 			// Both lines unwrap across 24 h so that the next-day value is not below today's.
@@ -368,6 +376,8 @@ namespace CalculsEnvironnement
 			catch {
 				aubecrep = 0;
 			}
+			// Where twilight lasts all night Acos gives NaN rather than throwing.
+			if (double.IsNaN(aubecrep)) aubecrep = 0;
 			// This is the twilight length in hours, and 0.9973 scales it from sidereal to solar
 			// time. Dawn precedes rise and dusk follows set by hc.
 			hl = (aubecrep - PAR) /15.0;

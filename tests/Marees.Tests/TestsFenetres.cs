@@ -66,6 +66,23 @@ namespace Marées.Tests
 			Controle<Button>(principale.fCourbe, "btnFermer").PerformClick();
 			Controle<DateTimePicker>(principale, "dtpDateSelectionnee").Value = jour.AddDays(1);
 			Assert.Equal(jour.AddDays(1), FPrincipale.dateSelectionnee);
+
+			// With FRANCE unticked the next start finds no port under the saved name: the date, the
+			// table, the ephemerides, the port menu and the options then leave the window empty.
+			FPrincipale.livretPays.ChangeSelect(FPrincipale.livretPays.Cast<Pays>().First(p => p.nom == "FRANCE"));
+			FPrincipale.livretPorts = new LivretPorts();
+			FPrincipale.portSelectionne = null;
+			FPrincipale sansPort = new FPrincipale();
+			sansPort.Show();
+			Controle<DateTimePicker>(sansPort, "dtpDateSelectionnee").Value = jour;
+			Assert.Equal("", Texte(sansPort, "tbHoraires"));
+			Controle<Button>(sansPort, "button3").PerformClick();
+			Controle<Button>(sansPort, "btnEphemerides").PerformClick();
+			Controle<TextBox>(sansPort, "tbPortSelectionne").ContextMenuStrip.Items[0].PerformClick();
+			FOptions options = new FOptions(sansPort);
+			options.Show();
+			Controle<Button>(options, "btnOK").PerformClick();
+			Assert.Null(FPrincipale.portSelectionne);
 		}
 
 		[Fact]
@@ -85,6 +102,12 @@ namespace Marées.Tests
 			ports.SelectedItem = PortNomme("SAINT-MALO");
 			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
 			Controle<Button>(choix, "btnOK").PerformClick();
+			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
+			// OK with a filter that keeps no port changes nothing.
+			FPort vide = new FPort(principale);
+			vide.Show();
+			vide.ForceSaisie("ZZZ");
+			Controle<Button>(vide, "btnOK").PerformClick();
 			Assert.Equal("LE CONQUET", FPrincipale.portSelectionne.nom);
 		}
 
@@ -253,6 +276,11 @@ namespace Marées.Tests
 			CalculsEnvironnement.ephemerides.Horaires est = new CalculsEnvironnement.ephemerides().Lever_coucher_Soleil(new DateTime(2026, 9, 21), 51.05, 2.3667, 1);
 			Assert.InRange((est.heureLever.TimeOfDay - new TimeSpan(6, 35, 0)).TotalSeconds, -60, 60);
 			Assert.InRange((est.heureCoucher.TimeOfDay - new TimeSpan(18, 51, 16)).TotalSeconds, -60, 60);
+			// Far north: no sunrise at 70 N in December; at 62 N on the solstice, twilight all night
+			// and a sunset at 23:13:24 (NOAA, UT+1).
+			Assert.Equal(999, new CalculsEnvironnement.ephemerides().Lever_coucher_Soleil(new DateTime(2026, 12, 14), 70, -4.78, 1).azimutLever);
+			DateTime coucher = new CalculsEnvironnement.ephemerides().Lever_coucher_Soleil(new DateTime(2026, 6, 21), 62, -4.78, 1).heureCoucher;
+			Assert.InRange((coucher.TimeOfDay - new TimeSpan(23, 13, 24)).TotalSeconds, -60, 60);
 			Controle<DateTimePicker>(ephemerides, "dtpDateEphemeride").Value = new DateTime(2026, 12, 9);
 			Assert.Equal("Nouvelle Lune", Texte(ephemerides, "lblLuneCroissante"));
 		}
