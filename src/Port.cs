@@ -132,7 +132,7 @@ namespace Marées
 		}
 
 		/// <summary>
-		/// Reads one 34-line record in the order Ecrire writes it. Any failure is swallowed, and
+		/// Reads one 34-line record in the order Ecrire writes it. A failure shows a warning, and
 		/// fields read before it keep their new values.
 		/// </summary>
 		public void Lire(TextReader r, String nomDuPays)
@@ -255,7 +255,11 @@ namespace Marées
 						this.portPrincipal=true;
 
 				}
-				catch {}
+				catch
+				{
+					// A malformed or truncated record shows a warning too.
+					System.Windows.Forms.MessageBox.Show("Problème à la lecture du port de " + nom + " dans le pays " + nomDuPays);
+				}
 				finally
 				{
 					// A record is always 34 lines and i is the number of the line being read, so
