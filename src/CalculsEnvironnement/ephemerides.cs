@@ -33,7 +33,7 @@ namespace CalculsEnvironnement
 			public double heureLever;
 			public double heureCoucher;
 			public double heureCrepu;
-			public double DaheureAube;
+			public double heureAube;
 			public int azimutLever;
 			public int azimutCoucher;
 		}
@@ -60,12 +60,10 @@ namespace CalculsEnvironnement
 		// Conversion LST (heure solaire locale) en GST (Greenwich)
 		private double LSTtoGST(double gdh, double longitude)
 		{
-			double gdh2, LSTGST, GST;
-			gdh2 = gdh;
+			double GST;
 			// Longitude in degrees divided by 15 gives hours, and the sum is then wrapped into
 			// 0–24 h.
-			LSTGST = longitude / 15.0;
-			GST = gdh2 + LSTGST;
+			GST = gdh + longitude / 15.0;
 			while (GST > 24.0) GST -= 24.0;
 			while (GST < 0) GST += 24.0;
 			return GST;
@@ -147,11 +145,8 @@ namespace CalculsEnvironnement
 				while (ra < 180.0) ra += 180;
 			}
 
-			double tra2;
-			tra2 = ra;
-			tra2 /= 15.0;
 			AraD resultat;
-			resultat.ARa = tra2;
+			resultat.ARa = ra / 15.0;
 			resultat.D = dec;
 
 			return (resultat);
@@ -183,14 +178,13 @@ namespace CalculsEnvironnement
 			esp = 0.01675104-0.0000418 * gd - 0.000000126 * gd * gd;
 
 			// calcule la longitude écliptique
-			double hSA, E0, E, v;
+			double M, E, v;
 
-			hSA = HSA + L - g;
-			if (hSA < 0) { hSA += 360.0;}
-			hSA = hSA * System.Math.PI/180.0;
-			E0 = hSA;
-			E = E0;
-			while (System.Math.Abs(E - esp * System.Math.Sin(E) - hSA) > 0.0000001) E -= (E-esp * System.Math.Sin(E) - hSA) / (1-esp * System.Math.Cos(E));
+			M = HSA + L - g;
+			if (M < 0) { M += 360.0;}
+			M = M * System.Math.PI/180.0;
+			E = M;
+			while (System.Math.Abs(E - esp * System.Math.Sin(E) - M) > 0.0000001) E -= (E-esp * System.Math.Sin(E) - M) / (1-esp * System.Math.Cos(E));
 			// The half-angle relation turns eccentric anomaly into true anomaly.
 			T = System.Math.Sqrt((1+esp)/(1-esp)) * System.Math.Tan(E/2.0);
 			v = System.Math.Atan(T);
@@ -202,12 +196,8 @@ namespace CalculsEnvironnement
 			if (lambda < 0 ) lambda += 360.0;
 
 			// calcule ARa et Declinaison
-			double beta, ARaD;
 			// The Sun is taken on the ecliptic, so its ecliptic latitude is zero.
-			beta = 0.0;
-			ARaD = lambda;
-
-			return (Ecliptic_to_Equatorial(beta, ARaD));			
+			return (Ecliptic_to_Equatorial(0.0, lambda));			
 
 		}
 
@@ -218,39 +208,35 @@ namespace CalculsEnvironnement
 			HorairesDbl horaires;
 			horaires.azimutCoucher = 0;
 			horaires.azimutLever = 0;
-			horaires.DaheureAube = 0.0;
+			horaires.heureAube = 0.0;
 			horaires.heureCoucher = 0.0;
 			horaires.heureCrepu = 0.0;
 			horaires.heureLever = 0.0;
 			
-			double lARa, lD;
-			lARa = ARa;
-			lD = D;
-
 			// Conversions
 			double rad_latitude = latitude*System.Math.PI/180.0;
 			// For a body on the horizon, cos(azimuth) = sin(D)/cos(latitude).
-			double sin_ho = System.Math.Sin(lD*System.Math.PI/180.0) / System.Math.Cos(rad_latitude);
+			double sin_ho = System.Math.Sin(D*System.Math.PI/180.0) / System.Math.Cos(rad_latitude);
 			double delta_t, heure_lever, heure_coucher, temps_sideral_lever, temps_sideral_coucher;
-			double azimut2;
+			double azimutLever;
 			// 999 marks the case where no rising azimuth exists.
-			if (System.Math.Abs(sin_ho) < 1) azimut2 = System.Math.Acos(sin_ho); else azimut2=999;
-			if (azimut2 != 999) azimut2 *= 180.0/System.Math.PI;
+			if (System.Math.Abs(sin_ho) < 1) azimutLever = System.Math.Acos(sin_ho); else azimutLever=999;
+			if (azimutLever != 999) azimutLever *= 180.0/System.Math.PI;
 			
-			double azimut3; 
+			double azimutCoucher; 
 			// The setting azimuth mirrors the rising one about north.
-			azimut3 = 360-azimut2;
+			azimutCoucher = 360-azimutLever;
 
-			horaires.azimutLever = System.Convert.ToInt16(azimut2);
-			horaires.azimutCoucher = System.Convert.ToInt16(azimut3);
+			horaires.azimutLever = System.Convert.ToInt16(azimutLever);
+			horaires.azimutCoucher = System.Convert.ToInt16(azimutCoucher);
 
 			// The hour angle at the horizon comes from cos H = −tan φ·tan δ, and 0.0666666667 =
 			// 1/15 converts degrees to hours. Example: δ = 0 gives H = 90°, which is 6 h.
-			delta_t = 0.0666666667 * System.Math.Acos(-System.Math.Tan(rad_latitude) * System.Math.Tan(lD*System.Math.PI/180.0)) * 180.0 / System.Math.PI;
+			delta_t = 0.0666666667 * System.Math.Acos(-System.Math.Tan(rad_latitude) * System.Math.Tan(D*System.Math.PI/180.0)) * 180.0 / System.Math.PI;
 			// Rise and set local sidereal times are RA ∓ H, kept at or below 24 h.
-			heure_lever = 24.0 + lARa - delta_t;
+			heure_lever = 24.0 + ARa - delta_t;
 			if (heure_lever > 24.0) heure_lever -= 24.0;
-			heure_coucher = lARa + delta_t;
+			heure_coucher = ARa + delta_t;
 			if (heure_coucher > 24.0) heure_coucher -= 24.0;
 			// The caller passes longitude negated, so adding its hours turns local into Greenwich
 			// sidereal time.
@@ -269,10 +255,9 @@ namespace CalculsEnvironnement
 			// added to jour, so jour's time of day shifts every output, and midnight gives clock
 			// times.
 			Horaires leocsol;
-			double d0, d2, ARa_sol, ARa_soleil, S0, H0, H1, H2, GST0, GST1;
-			double LSOL, BSOL, di2, HO, OG, PAR, hl, hc;
-			double azer, azec, az2, hest, hequ;
-			int t0;
+			double d0, d2, temps_sideral_lever, temps_sideral_coucher, S0, H0, H1, H2, H3, GST0, GST1, utLever, utCoucher;
+			double LSOL, BSOL, di2, correctionHorizon, declinaisonMidi, PAR, hl, hc;
+			double azimutLeverJour, azimutCoucherJour, azimutLeverLendemain, azimutCoucherLendemain;
 			HorairesDbl horaires;
 			double gdh, a;
 
@@ -285,8 +270,8 @@ namespace CalculsEnvironnement
 			soleil = Pos_Soleil(gdh);
 			d0 = soleil.D;
 			horaires = Lever_coucher_reduit(soleil.ARa, soleil.D, latitude, longitude, gdh);
-			azer = horaires.azimutLever;
-			azec = horaires.azimutCoucher;
+			azimutLeverJour = horaires.azimutLever;
+			azimutCoucherJour = horaires.azimutCoucher;
 			H0 = horaires.heureLever;
 			H2 = horaires.heureCoucher;
 			// This gives the next day's values, and gdh is restored below.
@@ -294,19 +279,19 @@ namespace CalculsEnvironnement
 			soleil = Pos_Soleil(gdh);
 			d2 = soleil.D;
 			horaires = Lever_coucher_reduit(soleil.ARa, soleil.D, latitude, longitude, gdh);
-			az2 = horaires.azimutLever;
-			hest = horaires.azimutCoucher;
+			azimutLeverLendemain = horaires.azimutLever;
+			azimutCoucherLendemain = horaires.azimutCoucher;
 			H1 = horaires.heureLever;
-			hequ = horaires.heureCoucher;
+			H3 = horaires.heureCoucher;
 
 			// Azimuths are averaged over today and tomorrow.
-			horaires.azimutLever = System.Convert.ToInt16((azer+az2)/2);
-			horaires.azimutCoucher = System.Convert.ToInt16((azec+hest)/2);
+			horaires.azimutLever = System.Convert.ToInt16((azimutLeverJour+azimutLeverLendemain)/2);
+			horaires.azimutCoucher = System.Convert.ToInt16((azimutCoucherJour+azimutCoucherLendemain)/2);
 			
 			gdh --;
 
 			// Without a rise or set on either day the times stay at jour and both azimuths are 999.
-			if (azer == 999 || az2 == 999)
+			if (azimutLeverJour == 999 || azimutLeverLendemain == 999)
 			{
 				leocsol.heureLever = leocsol.heureCoucher = leocsol.heureAube = leocsol.heureCrepu = jour;
 				leocsol.azimutLever = leocsol.azimutCoucher = 999;
@@ -316,7 +301,7 @@ namespace CalculsEnvironnement
 			// corrections...
 			if (H0 > H1) H1 += 24; 
 			// Both lines unwrap across 24 h so that the next-day value is not below today's.
-			if (H2 > hequ) hequ += 24; 
+			if (H2 > H3) H3 += 24; 
 			GST0 = UTToGST(gdh);
 			double correction;
 			correction = longitude / 15.0 * 1.002738;
@@ -329,12 +314,12 @@ namespace CalculsEnvironnement
 			}
 			if (H2 < GST1) {
 				H2 += 24;
-				hequ += 24; 
+				H3 += 24; 
 			}
 			// Linear interpolation finds when the event's sidereal time meets the advancing clock.
 			// 24.07 approximates the sidereal hours in one solar day.
-			ARa_sol = (24.07*H0-GST0*(H1-H0)) / (24.07+H0-H1);
-			ARa_soleil = (24.07*H2-GST0*(hequ-H2)) / (24.07+H2-hequ);
+			temps_sideral_lever = (24.07*H0-GST0*(H1-H0)) / (24.07+H0-H1);
+			temps_sideral_coucher = (24.07*H2-GST0*(H3-H2)) / (24.07+H2-H3);
 			// This is the mean declination of the two days.
 			S0 = (d0 + d2) / 2.0;
 			a = System.Math.Cos(S0 * System.Math.PI/180.0);
@@ -342,36 +327,35 @@ namespace CalculsEnvironnement
 			LSOL = 0.8307249999999999;
 			BSOL = System.Math.Asin(System.Math.Sin(LSOL * System.Math.PI/180.0) / System.Math.Sin(di2)) * 180.0 / System.Math.PI;
 			// There are 240 s of time per degree, and dividing by 3600 gives hours. Rise moves
-			// earlier and set later by HO.
-			HO = 240.0 * BSOL / System.Math.Cos(S0*System.Math.PI/180.0);
-			HO /= 3600.0;
-			ARa_soleil += HO;
-			ARa_sol -= HO;
+			// earlier and set later by correctionHorizon.
+			correctionHorizon = 240.0 * BSOL / System.Math.Cos(S0*System.Math.PI/180.0);
+			correctionHorizon /= 3600.0;
+			temps_sideral_coucher += correctionHorizon;
+			temps_sideral_lever -= correctionHorizon;
 			// RA/24 is added to the Julian day as a day fraction for GSTToUT. Brought back below
 			// 24 h first, so that GSTToUT keeps this day's sidereal time.
-			if (ARa_sol >= 24.0) ARa_sol -= 24.0;
-			if (ARa_soleil >= 24.0) ARa_soleil -= 24.0;
-			a = ARa_sol / 24.0;
-			GST0 = GSTToUT(gdh+a);
-			a = ARa_soleil / 24.0;
-			GST1 = GSTToUT(gdh+a);
+			if (temps_sideral_lever >= 24.0) temps_sideral_lever -= 24.0;
+			if (temps_sideral_coucher >= 24.0) temps_sideral_coucher -= 24.0;
+			a = temps_sideral_lever / 24.0;
+			utLever = GSTToUT(gdh+a);
+			a = temps_sideral_coucher / 24.0;
+			utCoucher = GSTToUT(gdh+a);
 			// fuseau is an offset in whole hours added to UT.
-			t0 = fuseau;
-			a = (GST0 + t0) / 24.0;
+			a = (utLever + fuseau) / 24.0;
 			leocsol.heureLever = jour.AddDays(a);
-			a = (GST1 + t0) / 24.0;
+			a = (utCoucher + fuseau) / 24.0;
 			leocsol.heureCoucher = jour.AddDays(a);
 
 			// The declination at noon (gdh + 0.5) is used for the day arcs.
-			OG = Pos_Soleil(gdh+0.5).D;
+			declinaisonMidi = Pos_Soleil(gdh+0.5).D;
 			// 57.29577951308232 is 180/π, and PAR is the half day arc in degrees.
-			PAR = 57.29577951308232 * System.Math.Acos(-System.Math.Tan(latitude * System.Math.PI/180.0) * System.Math.Tan(OG * System.Math.PI/180.0));
+			PAR = 57.29577951308232 * System.Math.Acos(-System.Math.Tan(latitude * System.Math.PI/180.0) * System.Math.Tan(declinaisonMidi * System.Math.PI/180.0));
 
 			// Calcul aube/crépuscule
 			double aubecrep;
 			try	{
 				// A 96° zenith distance is civil twilight, with the Sun 6° below the horizon.
-				aubecrep = 57.29577951308232*System.Math.Acos((System.Math.Cos(96.0*System.Math.PI/180)-System.Math.Sin(latitude*System.Math.PI/180.0)*System.Math.Sin(OG*System.Math.PI/180.0))/(System.Math.Cos(latitude*System.Math.PI/180.0)*System.Math.Cos(OG*System.Math.PI/180.0)));
+				aubecrep = 57.29577951308232*System.Math.Acos((System.Math.Cos(96.0*System.Math.PI/180)-System.Math.Sin(latitude*System.Math.PI/180.0)*System.Math.Sin(declinaisonMidi*System.Math.PI/180.0))/(System.Math.Cos(latitude*System.Math.PI/180.0)*System.Math.Cos(declinaisonMidi*System.Math.PI/180.0)));
 			}
 			catch {
 				aubecrep = 0;
@@ -383,8 +367,8 @@ namespace CalculsEnvironnement
 			hl = (aubecrep - PAR) /15.0;
 			hc = hl * 0.9973;
 
-			leocsol.heureAube = jour.AddDays((GST0 - hc+t0) / 24);
-			leocsol.heureCrepu = jour.AddDays((GST1 + hc+t0) / 24);
+			leocsol.heureAube = jour.AddDays((utLever - hc+fuseau) / 24);
+			leocsol.heureCrepu = jour.AddDays((utCoucher + hc+fuseau) / 24);
 
 
 			leocsol.azimutLever = horaires.azimutLever;
