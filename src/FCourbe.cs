@@ -72,8 +72,7 @@ namespace Marées
 		private void CreateGraph(ZedGraphControl zgc, DateTime dateDeb, DateTime dateFin)
 		{
 			#region abscisses
-			GraphPane myPane = new GraphPane();
-			myPane = zgc.GraphPane;
+			GraphPane myPane = zgc.GraphPane;
 			myPane.XAxis.Scale.Max = dateFin.Ticks - dateDeb.Ticks;
 			myPane.Title.Text = FPrincipale.mareesSelectionnees.nomPort;
 			myPane.XAxis.Title.Text = "Heure";
@@ -86,8 +85,7 @@ namespace Marées
 			// The step is one thousandth of the span in ticks, so about 1001 heights are computed
 			// whatever the range. For example, one day is 864,000,000,000 ticks, giving a step of
 			// 864,000,000 ticks, or 86.4 s.
-			double pasEnMilisecondes = (dateFin.Ticks - dateDeb.Ticks) / 1000.0;
-			double t = 0;
+			double pasEnTicks = (dateFin.Ticks - dateDeb.Ticks) / 1000.0;
 			while (dtCourante <= dateFin)
 			{
 				CalculsEnvironnement.HauteurCorrigee hc=FPrincipale.mareesSelectionnees.calculeHauteur(dtCourante);
@@ -95,8 +93,7 @@ namespace Marées
 				x = new XDate(hc.heureCorrigee);
 				y = hc.hauteur;
 				pList.Add(x, y);
-				dtCourante = dtCourante.AddTicks((long)pasEnMilisecondes);
-				t += pasEnMilisecondes;
+				dtCourante = dtCourante.AddTicks((long)pasEnTicks);
 			}
 			#endregion
 			#region courbes
@@ -265,8 +262,7 @@ namespace Marées
 			double x, y;//donnees
 			double yPrecedent = double.NaN;
 			DateTime dtCourante = dateDebut;
-			double pasEnMilisecondes = (dateFin.Ticks - dateDebut.Ticks) / 1000.0;
-			double t = 0;
+			double pasEnTicks = (dateFin.Ticks - dateDebut.Ticks) / 1000.0;
 			int i = 1;
 			while (dtCourante <= dateFin)
 			{
@@ -282,8 +278,7 @@ namespace Marées
 						res[i++, 1] = y;
 					}
 				yPrecedent = y;
-				dtCourante = dtCourante.AddTicks((long)pasEnMilisecondes);
-				t += pasEnMilisecondes;
+				dtCourante = dtCourante.AddTicks((long)pasEnTicks);
 			}
 			res[0, 0] = min;
 			res[0, 1] = max;
@@ -302,8 +297,7 @@ namespace Marées
 			PointPairList pList = new PointPairList();
 			pList.Add(new PointPair(new XDate(DateTime.Now.Date), hauteur));
 			pList.Add(new PointPair(new XDate(DateTime.Now.Date.AddDays(1)), hauteur));
-			GraphPane myPane = new GraphPane();
-			myPane = zg1.GraphPane;
+			GraphPane myPane = zg1.GraphPane;
 			DateTime dt;
 			for (int i = 1; i<10 && coords[i, 0] != 0; i++)
 			{
