@@ -92,9 +92,9 @@ namespace Marées
 					VERSION_DEMO = false;
 			}
 
-			FAvertissement FF13 = new FAvertissement(this);
+			FAvertissement fAvertissement = new FAvertissement(this);
 
-			FF13.ShowDialog();
+			fAvertissement.ShowDialog();
 
 			// Fills portsDemo before the saved port name is checked against demo mode below.
 			if (VERSION_DEMO)
@@ -126,12 +126,9 @@ namespace Marées
 			if (portSelectionne == null) return;
 			this.tbPortSelectionne.Text = FPrincipale.portSelectionne.nom;
 
-			SortedList lesMarees = new SortedList();
-
 			// The same date is passed as start and end, so one day is asked for.
-			lesMarees = mareesSelectionnees.calculHorairesMarees(dateSelectionnee, dateSelectionnee);
-			int[] coefs = new int[2];
-			coefs= mareesSelectionnees.calculCoefficientsMarees(dateSelectionnee);
+			SortedList lesMarees = mareesSelectionnees.calculHorairesMarees(dateSelectionnee, dateSelectionnee);
+			int[] coefs = mareesSelectionnees.calculCoefficientsMarees(dateSelectionnee);
 			tbHoraires.Text = "PHASE\tHEURES\tHAUTEURS\r\n ";
 
 			CalculsEnvironnement.Maree m;
@@ -226,8 +223,7 @@ namespace Marées
 
 		private void CreateGraph(ZedGraphControl zgc)
 		{
-			GraphPane myPane = new GraphPane();
-			myPane = zgc.GraphPane;
+			GraphPane myPane = zgc.GraphPane;
 			myPane.Title.Text = "";
 			myPane.XAxis.Title.Text = "";
 			myPane.YAxis.Title.Text = "";
@@ -245,7 +241,7 @@ namespace Marées
 				double y = hC.hauteur;
 				// The point is placed at the corrected time returned by calculeHauteur, not at the
 				// sampled hour.
-				double x2 = (double)new XDate(hC.heureCorrigee);
+				double x2 = new XDate(hC.heureCorrigee);
 				list.Add(x2, y);
 			}
 
@@ -304,15 +300,15 @@ namespace Marées
 
 		private void ajouterUnNouveauPortToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			FPortSecondaire FF8 = new Marées.FPortSecondaire();
-			FF8.Show(true);
+			FPortSecondaire fPortSecondaire = new Marées.FPortSecondaire();
+			fPortSecondaire.Show(true);
 		}
 
 		private void modifierLePortToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			if (portSelectionne == null) return;
-			FPortSecondaire FF8 = new Marées.FPortSecondaire();
-			FF8.Show(false);
+			FPortSecondaire fPortSecondaire = new Marées.FPortSecondaire();
+			fPortSecondaire.Show(false);
 		}
 
 		/// <summary>
@@ -323,18 +319,18 @@ namespace Marées
 		private static void  chargeListePortsDemo()
 		{
 
-            string cheminCrypteTemporaire = VarGlobales.cheminData + "\\data\\DEMO.cpt";
-            string cheminCneTemporaire = VarGlobales.cheminData + "\\data\\DEMO.txt";
+            string cheminCrypte = VarGlobales.cheminData + "\\data\\DEMO.cpt";
+            string cheminClairTemporaire = VarGlobales.cheminData + "\\data\\DEMO.txt";
 
             //Decrypte le fichier livret de port
-            Crypto.DecryptFile(cheminCrypteTemporaire, cheminCneTemporaire);
-            if (File.Exists(cheminCneTemporaire))
+            Crypto.DecryptFile(cheminCrypte, cheminClairTemporaire);
+            if (File.Exists(cheminClairTemporaire))
             {
 
 
                 //Copie les donnés du fichier decrypte dans la liste
                 StreamReader SR;
-                SR = File.OpenText(cheminCneTemporaire);
+                SR = File.OpenText(cheminClairTemporaire);
                 int i = 0;
                 // portsDemo has 100 slots; a 101st line throws IndexOutOfRangeException.
                 while (SR.Peek() >= 0)
@@ -343,8 +339,8 @@ namespace Marées
                 SR.Close();
 
                 //Reencrypte le fichier
-                Crypto.EncryptFile(cheminCneTemporaire, cheminCrypteTemporaire);
-                File.Delete(cheminCneTemporaire);
+                Crypto.EncryptFile(cheminClairTemporaire, cheminCrypte);
+                File.Delete(cheminClairTemporaire);
             }
             else Trace.WriteLine("Fichier de la liste des ports disponibles en version de démonstration manquant","Chargement des ports de démo");
 		}
