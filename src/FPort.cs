@@ -16,8 +16,8 @@ namespace Marées
             InitializeComponent();
             cbLimiteListe.Visible = FPrincipale.VERSION_DEMO;
             this.parent = parent;
-            foreach (Port macro in FPrincipale.livretPorts)
-                lbPorts.Items.Add(macro);
+            foreach (Port port in FPrincipale.livretPorts)
+                lbPorts.Items.Add(port);
         }
 
         public void ForceSaisie(string saisie)
@@ -29,9 +29,9 @@ namespace Marées
         {
             // on n'affiche que les ports classés à partir de la chaine saisie
             lbPorts.Items.Clear();
-            foreach (Port macro in FPrincipale.livretPorts)
-                if (macro.nom != null && macro.nom.CompareTo(tbSaisiePort.Text) >= 0)
-                    lbPorts.Items.Add(macro);
+            foreach (Port port in FPrincipale.livretPorts)
+                if (port.nom != null && port.nom.CompareTo(tbSaisiePort.Text) >= 0)
+                    lbPorts.Items.Add(port);
         }
 
         private void button2_Click(object sender, EventArgs e)

@@ -124,10 +124,10 @@ namespace Marées
     private void LireDonneesPays()
     {
       string strTempFile = VarGlobales.cheminData + "\\data\\pays.txt";
-      string strFicher = VarGlobales.cheminData + "\\data\\pays.cpt";
+      string strFichier = VarGlobales.cheminData + "\\data\\pays.cpt";
       // The plain-text copy exists only while it is being read and is deleted afterwards. If it is
       // missing, the list stays empty and only a trace line is written.
-      Crypto.DecryptFile(strFicher, strTempFile);
+      Crypto.DecryptFile(strFichier, strTempFile);
 
       if (System.IO.File.Exists(strTempFile))
       {
