@@ -55,7 +55,7 @@ namespace Marées
 
 			// The default range runs from today to seven days later, with both ends at midnight.
 			dateDebut = DateTime.Now.Date;
-			dateFin = DateTime.Now.Date.AddDays((double)7);
+			dateFin = DateTime.Now.Date.AddDays(7);
 
 			dtpDateDebut.Value=dateDebut;
 			dtpDateFin.Value=dateFin;
@@ -106,8 +106,8 @@ namespace Marées
 
 			strAnnuaire += "\t"+FPrincipale.portSelectionne.nom;
 			DateTime date, dateCourante = DateTime.MinValue,dateKey;
-			int[] coefficients = new int[2];
-			SortedList hm = new SortedList ();
+			int[] coefficients;
+			SortedList hm;
 			CalculsEnvironnement.Maree maree;
 			string str="";
 
@@ -367,7 +367,7 @@ namespace Marées
 			int rang=1;
 			char[] colonne = {'A','B','C','D','E','F','G','H','I', 'J', 'K'};
 			int nbCol=0;
-			int[] coefficients = new int[2];
+			int[] coefficients;
 
 			ecrireCellule (feuille , "A1", "DATE");
 			ecrireCellule (feuille , "B1", "Marée 1");

@@ -151,10 +151,8 @@ namespace Marées
 					i++;
 					latitude = r.ReadLine().Replace ("  "," ");
 					i++;
-					String sl = latitude.Trim();
-					String[] positionlat = sl.Split(' ');
-					String sL = longitude.Trim();
-					String[] positionlon = sL.Split(' ');
+					String[] positionlat = latitude.Trim().Split(' ');
+					String[] positionlon = longitude.Trim().Split(' ');
 					try
 					{
 						// Coordinates are "degrees minutes hemisphere". For example, "48 23.5 N"
