@@ -170,7 +170,7 @@ namespace Marées
 			InitializeComponent();
 
 			// This replaces whatever text the resources give label3.
-			label3.Text="version 6.2.";
+			label3.Text="version "+FPrincipale.NUM_VERSION;
 
 			// The licence button and demo label appear only in the demo version.
 			btnLicence.Visible=FPrincipale.VERSION_DEMO;
