@@ -358,9 +358,9 @@ namespace Marées
 		private void tsbAnnuaire_Click(object sender, System.EventArgs e)
 		{
 			if (portSelectionne == null) return;
-			FAnnuaire FF = new FAnnuaire(this);
+			FAnnuaire fAnnuaire = new FAnnuaire(this);
 
-			FF.Show();
+			fAnnuaire.Show();
 		}
 
 		private void tsbCourbe_Click(object sender, System.EventArgs e)
